@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using ViewModelTest_combo;
 
 namespace ViewModelTest_combo
 {

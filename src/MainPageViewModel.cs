@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using ViewModelTest_combo;
 
 using System.ComponentModel;
 
